@@ -34,7 +34,6 @@ namespace CANBusPCI9820ITest
         private void PasswordCfg_Click(object sender, EventArgs e)
         { 
             string Psw = "PASSWORD_PLACEHOLDER";
-            string PswInput = "";
 
             if (passwordInfo.Text == "")
             {
@@ -42,9 +41,7 @@ namespace CANBusPCI9820ITest
             }
             else
             {
-                PswInput = passwordInfo.Text;
-
-                if (PswInput == Psw)
+                if (passwordInfo.Text == Psw)
                 {
                     // Closing runs password_FormClosing, which clears FormIndex to 0, so the slot
                     // has to be taken again after this line, not before it.
