@@ -26,7 +26,7 @@ namespace CANBusPCI9820ITest
             //CAN波特率
             public const byte cCAN_Baud_125K = 0x00;    //125k
             public const byte cCAN_Baud_250K = 0x01;	//250k
-            public const byte CAN_Baud_500K = 0x02; //500k
+            public const byte cCAN_Baud_500K = 0x02; //500k
 
             //CAN滤波方式
             public const byte cSingle_Filter = 0x00;	//单滤波
